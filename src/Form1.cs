@@ -20,17 +20,22 @@ namespace ZalleDor
                 txtEntryBand.Text = Variables.currentBand;
                 txtEntryMode.Text = Variables.currentMode;
             }
-            // These fixed reports are filled in without regard to the configurable RST defaults. A
-            // mode other than exactly "CW" gets "59", including digital modes.
-            if (Variables.currentMode == "CW")
+            // Both reports take the default of the mode's group, as txtEntryRSTR_Enter does. A mode
+            // that maps to none of CW, PH or DIG leaves them as they are.
+            if (RigInterface.PH_CWorDig(Variables.currentMode) == "CW")
             {
-                txtEntryRSTR.Text = "599";
-                txtEntryRSTS.Text = "599";
+                txtEntryRSTR.Text = Variables.RSTDefaultCW;
+                txtEntryRSTS.Text = Variables.RSTDefaultCW;
             }
-            else
+            if (RigInterface.PH_CWorDig(Variables.currentMode) == "PH")
             {
-                txtEntryRSTR.Text = "59";
-                txtEntryRSTS.Text = "59";
+                txtEntryRSTR.Text = Variables.RSTDefaultPH;
+                txtEntryRSTS.Text = Variables.RSTDefaultPH;
+            }
+            if (RigInterface.PH_CWorDig(Variables.currentMode) == "DIG")
+            {
+                txtEntryRSTR.Text = Variables.RSTDefaultDIG;
+                txtEntryRSTS.Text = Variables.RSTDefaultDIG;
             }
             DateTime timeUTC = DateTime.UtcNow;
             // The date is in UTC, so it matches the UTC time label copied below. Near midnight the
@@ -115,6 +120,8 @@ namespace ZalleDor
             {
                 UserPreferencesGeneric userPreferencesGeneric = new UserPreferencesGeneric();
                 userPreferencesGeneric.LoadSettingsFile(MainWorker.userPathSettings + "\\MainListColumnWidth.xml");
+                double displayTweak = 1920f / System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width;
+                double displayFormRatio = (float)(this.Width) / (float)(System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width);
                 for (Int32 colIndex = 0; colIndex < this.listView1.Columns.Count; colIndex++)
                 {
                     var temp = userPreferencesGeneric.GetUserPerferences(this.listView1.Columns[colIndex].Text, "");
@@ -123,10 +130,8 @@ namespace ZalleDor
                         int temp2 = 0;
                         if (Int32.TryParse(temp, out temp2))
                         {
-                            // The saved value is applied without the scaling that SaveColumnWidth
-                            // used. Loaded widths therefore match the on-screen widths only when
-                            // the tweak divided by the ratio comes to 1.
-                            this.listView1.Columns[colIndex].Width = temp2;
+                            // Undoes the scaling that SaveColumnWidth applied.
+                            this.listView1.Columns[colIndex].Width = (int)Math.Round(temp2 * displayFormRatio / displayTweak, 0);
                         }
                     }
                 }
@@ -863,15 +868,12 @@ namespace ZalleDor
                 if (multiplierText.Length > 0)
                 {
                     newFlag = true;
-                    // FindString matches items that start with the text, not whole items. A stored
-                    // key that begins with multiplierText therefore counts as already worked, so
-                    // the label stays hidden.
-                    if (Variables.currentBand == "160") index = lstCountryWorked160.FindString(multiplierText);
-                    if (Variables.currentBand == "80") index = lstCountryWorked80.FindString(multiplierText);
-                    if (Variables.currentBand == "40") index = lstCountryWorked40.FindString(multiplierText);
-                    if (Variables.currentBand == "20") index = lstCountryWorked20.FindString(multiplierText);
-                    if (Variables.currentBand == "15") index = lstCountryWorked15.FindString(multiplierText);
-                    if (Variables.currentBand == "10") index = lstCountryWorked10.FindString(multiplierText);
+                    if (Variables.currentBand == "160") index = lstCountryWorked160.FindStringExact(multiplierText);
+                    if (Variables.currentBand == "80") index = lstCountryWorked80.FindStringExact(multiplierText);
+                    if (Variables.currentBand == "40") index = lstCountryWorked40.FindStringExact(multiplierText);
+                    if (Variables.currentBand == "20") index = lstCountryWorked20.FindStringExact(multiplierText);
+                    if (Variables.currentBand == "15") index = lstCountryWorked15.FindStringExact(multiplierText);
+                    if (Variables.currentBand == "10") index = lstCountryWorked10.FindStringExact(multiplierText);
                 }
                 // If the current band is not one of the six listed, index stays -1 and the
                 // multiplier is always reported as new.
