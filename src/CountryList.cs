@@ -28,7 +28,7 @@ namespace ZalleDor
         static CountryList()
         {
             var names = new List<string>();
-            foreach (string line in FileFunctions.ReadAsciiFile(Path.Combine(Path.GetDirectoryName(typeof(CountryList).Assembly.Location), "CountryList.txt"), true))
+            foreach (string line in FileFunctions.ReadAsciiFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CountryList.txt"), true))
             {
                 List<string> fields = StringFunctions.ParseCommaDelimitedData(line);
                 countryRecords.Add(fields.ToArray());

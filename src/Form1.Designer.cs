@@ -271,6 +271,7 @@ namespace ZalleDor
             this.lblEntryCall.Name = "lblEntryCall";
             this.lblEntryCall.Text = "Call";
             // txtEntryCall
+            this.txtEntryCall.CharacterCasing = CharacterCasing.Upper;
             this.txtEntryCall.Location = new Point(12, 46);
             this.txtEntryCall.Name = "txtEntryCall";
             this.txtEntryCall.Size = new Size(118, 21);

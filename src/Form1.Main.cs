@@ -75,7 +75,7 @@ namespace ZalleDor
 
         private void UpdateTitleBar()
         {
-            Text = MiscellaneousFunctions.ProgramTitle + " - " + Variables.userCall + (Variables.userPasswordStatus == "11.7" ? "" : " - Unregistered");
+            Text = MiscellaneousFunctions.ProgramTitle + (Variables.userCall.Length > 0 ? " - " + Variables.userCall : "") + (Variables.userPasswordStatus == "11.7" ? "" : " - Unregistered");
         }
 
         /// <summary>
