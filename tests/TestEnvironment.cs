@@ -93,7 +93,7 @@ namespace ZalleDor.Tests
 
         public static VariablesQSORecord Contact(string call, string band, string time, string serial)
         {
-            return new VariablesQSORecord { fldCall = call, fldBand = band, fldDateStr = "2026/08/08", fldTimeOnStr = time, fldSerialNoR = serial };
+            return new VariablesQSORecord { fldCall = call, fldBand = band, fldDateStr = "2026/08/08", fldTimeOnStr = time, fldSerialNoR = serial, fldCountryWorked = "", fldContinent = "" };
         }
     }
 }

@@ -31,7 +31,7 @@ namespace ZalleDor.Tests
                 rec.fldContinent = rec.fldCall.StartsWith("JA") ? "AS" : "NA";
                 MainWorker.AddRecord(rec, 0);
             }
-            MainWorker.AddRecord(new VariablesQSORecord { fldCall = "QTC 1/1 W6ABC 1", fldBand = "20", fldOther8 = "S" }, 0);
+            MainWorker.AddRecord(new VariablesQSORecord { fldCall = "QTC 1/1 W6ABC 1", fldBand = "20", fldCountryWorked = "", fldOther8 = "S" }, 0);
             Form1 main = OpenForm1();
 
             var form = new frmStatistics();
