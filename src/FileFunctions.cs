@@ -15,7 +15,7 @@ namespace ZalleDor
         public static List<string> ReadAsciiFile(string path, bool skipBlankLines)
         {
             var lines = new List<string>();
-            foreach (string line in File.ReadAllLines(path.Replace('\\', Path.DirectorySeparatorChar), Encoding.ASCII))
+            foreach (string line in File.ReadAllLines(ApplicationPath.NativePath(path), Encoding.ASCII))
             {
                 if (!skipBlankLines || line.Trim().Length > 0) lines.Add(line);
             }

@@ -38,16 +38,10 @@ namespace ZalleDor
         /// </summary>
         public static void AddRecord(VariablesQSORecord rec, int stayOpen)
         {
-            string columns = "";
-            string values = "";
-            foreach (FieldInfo field in RecordColumns())
+            List<FieldInfo> columns = new List<FieldInfo>(RecordColumns());
+            using (SqliteCommand command = AccessDatabaseManager.NewCommand("INSERT INTO tblContacts (" + String.Join(", ", columns.ConvertAll(field => field.Name)) + ") VALUES (" + String.Join(", ", columns.ConvertAll(field => "@" + field.Name)) + "); SELECT last_insert_rowid();"))
             {
-                columns += (columns.Length > 0 ? ", " : "") + field.Name;
-                values += (values.Length > 0 ? ", " : "") + "@" + field.Name;
-            }
-            using (SqliteCommand command = AccessDatabaseManager.NewCommand("INSERT INTO tblContacts (" + columns + ") VALUES (" + values + "); SELECT last_insert_rowid();"))
-            {
-                foreach (FieldInfo field in RecordColumns())
+                foreach (FieldInfo field in columns)
                 {
                     command.Parameters.AddWithValue("@" + field.Name, field.GetValue(rec) ?? DBNull.Value);
                 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.IO;
 using System.Xml;
 
 namespace ZalleDor
@@ -37,13 +36,13 @@ namespace ZalleDor
                 setting.SetAttribute("Value", pair.Value);
                 root.AppendChild(setting);
             }
-            document.Save(path.Replace('\\', Path.DirectorySeparatorChar));
+            document.Save(ApplicationPath.NativePath(path));
         }
 
         public void LoadSettingsFile(string path)
         {
             var document = new XmlDocument();
-            document.Load(path.Replace('\\', Path.DirectorySeparatorChar));
+            document.Load(ApplicationPath.NativePath(path));
             foreach (XmlElement setting in document.DocumentElement.GetElementsByTagName("Setting"))
             {
                 preferences[setting.GetAttribute("Key")] = setting.GetAttribute("Value");
