@@ -216,6 +216,7 @@ namespace ZalleDor
             fileTimer.Enabled = false;
             frmQTCSend frmQTCSend = new frmQTCSend();
             frmQTCSend.ShowDialog();
+            Enabled = true; // under Mono a dialog that disposes itself leaves its owner disabled
             MainWorker.LoadQSOListFromDatabase();
             QSODisplaySub.DisplayQSOList(listView1);
             UpdateMultiplierListsOnLoad();

@@ -75,6 +75,7 @@ namespace ZalleDor.Tests
             Assert.Equal(new[] { "K1TGT", "5", "2", "1", "10:01", "DL1AAA", "001", "S" }, new[] { qtc1.fldOther1, qtc1.fldOther2, qtc1.fldOther3, qtc1.fldOther4, qtc1.fldOther5, qtc1.fldOther6, qtc1.fldOther7, qtc1.fldOther8 });
             Assert.NotNull(QSOList.QSOlist.Find(x => x.fldCall == "QTC 5/2 K1TGT 2"));
             Assert.Equal(QSOList.QSOlist.Count, Get<ListView>(main, "listView1").Items.Count);
+            Assert.True(main.Enabled);
             main.Close();
 
             Log(Contact("DL5EEE", "20", "10:30:00", "006"));
