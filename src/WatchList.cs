@@ -15,8 +15,9 @@ namespace ZalleDor
             // not contain that name, it is used unchanged.
             WatchListPath =  WatchListPath.Replace(@"Worked-All-Europe", "ACLog");
 
-            // If the folder is missing, this returns before the clear, so records from an earlier
-            // load stay in place.
+            // The list is cleared before the folder and file checks, so a missing folder or
+            // WatchList.txt leaves it empty rather than stale.
+            WatchListRecords.WatchlistRecords.Clear();
             if (ApplicationPath.DirectoryExists(WatchListPath) == false)
             {
                 return;
@@ -24,20 +25,15 @@ namespace ZalleDor
             WatchListPath = WatchListPath + @"\WatchList.txt";
             try
             {
-                // The list is cleared before the file check, so a missing WatchList.txt leaves it
-                // empty rather than stale.
-                WatchListRecords.WatchlistRecords.Clear();
                 if (ApplicationPath.FileExists(WatchListPath))
                 {
                     foreach (string line in FileFunctions.ReadAsciiFile(WatchListPath, true))
                     {
                         var oneRecord = new VariablesWatchListRecords();
                         List<string> split = StringFunctions.ParseCommaDelimitedData(line);
-                        // A parsed line with fewer than two fields makes the indexing throw. The
-                        // exception is shown below, lines already added stay, and the rest of the
-                        // file is skipped.
+                        // A line with only a call has an empty description.
                         oneRecord.Call = split[0];
-                        oneRecord.Description = split[1];
+                        oneRecord.Description = split.Count > 1 ? split[1] : "";
                         WatchListRecords.WatchlistRecords.Add(oneRecord);
                     }
                 }

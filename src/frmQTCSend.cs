@@ -814,6 +814,18 @@ namespace ZalleDor
 
         private int PopulateFields()
         {
+            // Rows from an earlier fill are emptied first, so none keeps an old call, check or
+            // record key. Unchecking a row moves the focus, so it goes back to btnQRV.
+            for (int i = 0; i < 10; i++)
+            {
+                chkLog[i].Checked = false;
+                txtTimeOn[i].Text = "";
+                txtCall[i].Text = "";
+                txtSerial[i].Text = "";
+                RecordEdited[i] = -1;
+            }
+            btnQRV.Focus();
+
             // figure out how many recs ALREADY sent to the call
 
             int MadeAlready = 0;

@@ -37,9 +37,10 @@ namespace ZalleDor.Tests
             Fresh();
             string folder = MainWorker.userPathSettings.Replace("Worked-All-Europe", "ACLog");
             Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, "WatchList.txt"), "W1AW,\"Old friend, 2019\"\r\n\r\nDL1ABC,Club member\r\n");
+            File.WriteAllText(Path.Combine(folder, "WatchList.txt"), "W1AW,\"Old friend, 2019\"\r\n\r\nK1ABC\r\nDL1ABC,Club member\r\n");
             WatchList.OpenWatchListFile();
             Assert.Equal("Old friend, 2019", WatchList.SearchWatchList("W1AW"));
+            Assert.True(WatchList.SearchWatchListBool("K1ABC"));
             Assert.True(WatchList.SearchWatchListBool("DL1ABC"));
             Assert.False(WatchList.SearchWatchListBool("W1A"));
             Assert.Equal("", WatchList.SearchWatchList("W1A"));
@@ -49,8 +50,8 @@ namespace ZalleDor.Tests
         public void SecondFieldEntryFillsCountryDupesWatchListAndLoTW()
         {
             Fresh();
-            WatchListRecords.WatchlistRecords.Add(new VariablesWatchListRecords { Call = "DL1ABC", Description = "Club member" });
             Form1 form = OpenForm1();
+            WatchListRecords.WatchlistRecords.Add(new VariablesWatchListRecords { Call = "DL1ABC", Description = "Club member" });
             QSOList.QSOlist.Add(Contact("DL1ABC", "40", "10:00", "1"));
             QSOList.QSOlist.Add(Contact("DL1ABC", "20", "11:00", "2"));
             Label lblSmallDialogue = Get<Label>(form, "lblSmallDialogue");

@@ -45,6 +45,15 @@ namespace ZalleDor.Tests
             Assert.Equal("10:14", Get<TextBox>(form, "txtEntryTimeOn1").Text);
             Assert.Equal("004", Get<TextBox>(form, "txtEntrySR1").Text);
             Assert.Equal("QTC 5/2", Get<TextBox>(form, "txtEntryHeader").Text);
+
+            Get<TextBox>(form, "txtEntryCll").Text = "K2OTH";
+            Get<Button>(form, "btnRefresh").PerformClick();
+            Assert.Equal("K1TGT", Get<TextBox>(form, "txtEntryCall2").Text);
+            Get<CheckBox>(form, "chk2").Checked = true;
+            Get<TextBox>(form, "txtEntryCll").Text = "K1TGT";
+            Get<Button>(form, "btnRefresh").PerformClick();
+            Assert.Equal("", Get<TextBox>(form, "txtEntryCall2").Text);
+            Assert.False(Get<CheckBox>(form, "chk2").Checked);
             form.Dispose();
         }
 
