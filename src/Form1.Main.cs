@@ -85,7 +85,7 @@ namespace ZalleDor
         private void ThisFormTxtEntryKeypressGeneric(object sender, KeyPressEventArgs e)
         {
             TextBox b = (TextBox)sender;
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
                 LogContact();
@@ -95,7 +95,7 @@ namespace ZalleDor
                 e.Handled = true;
                 SendKeys.Send("{tab}");
             }
-            else if (e.KeyChar == (char)27)
+            else if (e.KeyChar == (char)Keys.Escape)
             {
                 e.Handled = true;
                 EscReset();

@@ -336,7 +336,7 @@ namespace ZalleDor
             // Runs before the keyboard CW check, so typed letters are sent in capitals.
             StringFunctions.CapitalForce(e);
 
-            if (e.KeyChar == (char)27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 e.Handled = true;
                 CW.keyboardSending = false;

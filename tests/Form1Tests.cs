@@ -132,7 +132,7 @@ namespace ZalleDor.Tests
             recordRST.PerformClick();
             Assert.False(Variables.RecordRST);
             Assert.False(leapOver.Enabled);
-            Press(call, (char)27);
+            Press(call, (char)Keys.Escape);
             Raise(rstr, "OnEnter", System.EventArgs.Empty);
             Assert.Equal("", rstr.Text + rsts.Text);
 
