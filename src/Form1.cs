@@ -72,15 +72,15 @@ namespace ZalleDor
                 userPreferencesGeneric.LoadSettingsFile(MainWorker.userPathSettings + "\\MainListColumnOrder.xml");
                 for (Int32 colIndex = 0; colIndex < this.listView1.Columns.Count; colIndex++)
                 {
-                    var temp = userPreferencesGeneric.GetUserPerferences(this.listView1.Columns[colIndex].Text, "");
-                    if (temp.Length > 0)
+                    var savedIndex = userPreferencesGeneric.GetUserPerferences(this.listView1.Columns[colIndex].Text, "");
+                    if (savedIndex.Length > 0)
                     {
-                        int temp2 = 0;
-                        if (Int32.TryParse(temp, out temp2))
+                        int displayIndex;
+                        if (Int32.TryParse(savedIndex, out displayIndex))
                         {
                             // Columns missing from the file, or saved with a value that is not a
                             // number, keep their current DisplayIndex.
-                            this.listView1.Columns[colIndex].DisplayIndex = temp2;
+                            this.listView1.Columns[colIndex].DisplayIndex = displayIndex;
                         }
                     }
                 }
@@ -103,8 +103,8 @@ namespace ZalleDor
                 // The widths are saved relative to a 1920-pixel working area and to the form's
                 // share of the screen. Example: on a 1280-pixel screen with a 960-pixel form, the
                 // tweak is 1.5 and the ratio is 0.5, so a 100-pixel column is saved as 300.
-                double displayTweak = 1920f / System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width;
-                double displayFormRatio = (float)(this.Width) / (float)(System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width);
+                double displayTweak = 1920f / Screen.PrimaryScreen.WorkingArea.Width;
+                double displayFormRatio = (float)this.Width / Screen.PrimaryScreen.WorkingArea.Width;
                 // Save the new column widths
                 for (Int32 colIndex = 0; colIndex < this.listView1.Columns.Count; colIndex++)
                 {
@@ -120,18 +120,18 @@ namespace ZalleDor
             {
                 UserPreferencesGeneric userPreferencesGeneric = new UserPreferencesGeneric();
                 userPreferencesGeneric.LoadSettingsFile(MainWorker.userPathSettings + "\\MainListColumnWidth.xml");
-                double displayTweak = 1920f / System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width;
-                double displayFormRatio = (float)(this.Width) / (float)(System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width);
+                double displayTweak = 1920f / Screen.PrimaryScreen.WorkingArea.Width;
+                double displayFormRatio = (float)this.Width / Screen.PrimaryScreen.WorkingArea.Width;
                 for (Int32 colIndex = 0; colIndex < this.listView1.Columns.Count; colIndex++)
                 {
-                    var temp = userPreferencesGeneric.GetUserPerferences(this.listView1.Columns[colIndex].Text, "");
-                    if (temp.Length > 0)
+                    var savedWidth = userPreferencesGeneric.GetUserPerferences(this.listView1.Columns[colIndex].Text, "");
+                    if (savedWidth.Length > 0)
                     {
-                        int temp2 = 0;
-                        if (Int32.TryParse(temp, out temp2))
+                        int width;
+                        if (Int32.TryParse(savedWidth, out width))
                         {
                             // Undoes the scaling that SaveColumnWidth applied.
-                            this.listView1.Columns[colIndex].Width = (int)Math.Round(temp2 * displayFormRatio / displayTweak, 0);
+                            this.listView1.Columns[colIndex].Width = (int)Math.Round(width * displayFormRatio / displayTweak, 0);
                         }
                     }
                 }
@@ -689,8 +689,8 @@ namespace ZalleDor
                 // Only the last character of the prefix is checked, so it must be a single digit.
                 // A prefix with no trailing digit keeps the plain entity name.
                 string prefixLastChar = prefix.Substring(prefix.Length - 1, 1);
-                int tempInt = -1;
-                if (Int32.TryParse(prefixLastChar, out tempInt))
+                int callArea;
+                if (Int32.TryParse(prefixLastChar, out callArea))
                 {
                     if (Entity == "USA") multiplierString = "W" + prefixLastChar;
                     if (Entity == "Canada") multiplierString = "VE" + prefixLastChar;
