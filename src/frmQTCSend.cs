@@ -1,11 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
-using System.IO.Ports;
 using System.Windows.Forms;
-
-
-using static ZalleDor.QSODisplaySub;
 
 namespace ZalleDor
 {
@@ -82,7 +77,7 @@ namespace ZalleDor
             // the rows.
             StartingCall = txtEntryCll.Text;
 
-            txtEntryNo.Text = (PopulateFields()).ToString();
+            txtEntryNo.Text = PopulateFields().ToString();
 
             // Setting txtEntryCll.Text above raised TextChanged, which enabled Refresh; the rows
             // now match the call, so it is turned off again.
@@ -112,7 +107,7 @@ namespace ZalleDor
             if (!AllLogged)
             {
                 System.Media.SystemSounds.Beep.Play();
-                if (MessageBox.Show("You haven't logged all the listed QTCs.  Only checked QTCs will be logged.  Do you want to exit anyway?", "Exit Anyway?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2).ToString() == "No")
+                if (MessageBox.Show("You haven't logged all the listed QTCs.  Only checked QTCs will be logged.  Do you want to exit anyway?", "Exit Anyway?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
                 {
                     return;
                 }
@@ -128,7 +123,7 @@ namespace ZalleDor
         {
             try
             {
-                string temp = "";
+                string clipboardText = "";
 
                 // The clipboard is emptied first, so if no row is checked it stays empty.
                 Clipboard.Clear();
@@ -137,9 +132,7 @@ namespace ZalleDor
                 {
                     if (chkLog[i].Checked)
                     {
-                        VariablesQSORecord rec;
-
-                        rec = new VariablesQSORecord();
+                        VariablesQSORecord rec = new VariablesQSORecord();
 
                         rec.fldFrequency = RigInterface.strFrequency;
                         rec.fldModeContest = RigInterface.PH_CWorDig(Variables.ModeForThisContest);
@@ -183,13 +176,13 @@ namespace ZalleDor
                         AccessDatabaseManager.SendSQLCommandStayOpen("UPDATE tblContacts SET fldPrecedence='" + txtEntryCll.Text.Replace("'", "''") + "', fldCheck='" + txtEntryBlock.Text.Replace("'", "''") + "/" + txtEntryNo.Text.Replace("'", "''") + "/" + (i + 1).ToString() + "' where fldPrimaryKey=" + RecordEdited[i]);
                         // Clipboard lines drop the colon from the time, e.g. "14:05" becomes
                         // "1405".
-                        temp = temp + RemoveColon(txtTimeOn[i].Text) + " " + txtCall[i].Text + " " + txtSerial[i].Text + "\r\n";
+                        clipboardText = clipboardText + RemoveColon(txtTimeOn[i].Text) + " " + txtCall[i].Text + " " + txtSerial[i].Text + "\r\n";
                     }
                     AccessDatabaseManager.CloseMDBConnection();
 
-                    if (temp.Length > 0)
+                    if (clipboardText.Length > 0)
                     {
-                        Clipboard.SetText(temp);
+                        Clipboard.SetText(clipboardText);
                     }
                 } //for loop
             } //end of try
@@ -558,14 +551,14 @@ namespace ZalleDor
             {
                 if ((this.ActiveControl != chkLog[i]) && (this.ActiveControl != ckAll))
                 {
-                    string strTemp = txtTimeOn[i].Text + " " + txtCall[i].Text + " " + txtSerial[i].Text;
+                    string line = txtTimeOn[i].Text + " " + txtCall[i].Text + " " + txtSerial[i].Text;
                     if (Variables.ModeForThisContest == "CW")
                     {
-                        CW.SendBuffer(RemoveColon(strTemp), lblSmallDialogue);
+                        CW.SendBuffer(RemoveColon(line), lblSmallDialogue);
                     }
                     if (Variables.ModeForThisContest == "RTTY")
                     {
-                        N3FJPTCP.Send("<CMD><SEND><IDTAG>WAEQTC</IDTAG><VALUE>" + RemoveColon(strTemp) + "</VALUE></CMD>");
+                        N3FJPTCP.Send("<CMD><SEND><IDTAG>WAEQTC</IDTAG><VALUE>" + RemoveColon(line) + "</VALUE></CMD>");
                     }
                 }
             }
@@ -888,10 +881,9 @@ namespace ZalleDor
 
         private string ConvertTime(string t)
         {
-            DateTime d = Convert.ToDateTime("1099/01/01");
+            DateTime d;
 
-            // TryParse overwrites d either way; the date set above is never used. "14:05:33" gives
-            // "14:05", and text that does not parse gives "00:00".
+            // "14:05:33" gives "14:05", and text that does not parse gives "00:00".
             bool result = DateTime.TryParse(t, out d);
 
             string Timeconverted = "00:00";
@@ -917,7 +909,7 @@ namespace ZalleDor
         {
             btnQRV.Focus();
             btnRefresh.Enabled = false;
-            txtEntryNo.Text = (PopulateFields()).ToString();
+            txtEntryNo.Text = PopulateFields().ToString();
         }
 
         private void button1_Click(object sender, EventArgs e)
