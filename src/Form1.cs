@@ -1,11 +1,7 @@
 using System;
-using System.CodeDom;
 using System.Diagnostics;
-using System.IO;
-using System.Linq;
 using System.Media;
 using System.Windows.Forms;
-using System.Speech.Synthesis;
 
 namespace ZalleDor
 {

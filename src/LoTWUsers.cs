@@ -1,7 +1,5 @@
 namespace ZalleDor
 {
-    using System.Windows.Forms;
-
     public static class LoTWUsers
     {
         #region Public Methods
